@@ -130,14 +130,11 @@ namespace MicroFour.StrataFrame.Business
         }
 
         /// <summary>The row at the current position among the rows that Filter lets through.</summary>
-        [Browsable(false)]
         public DataRow CurrentRow { get { return _currentRow; } }
 
-        [Browsable(false)]
         public int Count { get { return Table.Select(_filter).Length; } }
 
         /// <summary>Setting it re-filters the rows and goes to the first.</summary>
-        [Browsable(false)]
         public string Filter
         {
             get { return _filter; }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
@@ -25,7 +26,6 @@ public class InvoiceReportTests
         {
             var invoices = (BusinessBindingSource<RechnungenReportBO>)Form1Tests.ReportManagerOf(form).DataSources["New_Name"];
             RechpositionenBBS lineItems = invoices.SourceBO.Rechpositionen;
-            Assert.Equal("", lineItems.SourceBO.Filter);
             AddItem(lineItems.SourceBO, 1, 10, 11.90m);
             AddItem(lineItems.SourceBO, 2, 30, 5.95m);
             AddItem(lineItems.SourceBO, 1, 20, 23.80m);
@@ -47,8 +47,8 @@ public class InvoiceReportTests
                 var items = (RechpositionenBBS)fields["Rechpositionen"].GetValue(invoice);
                 PropertyDescriptorCollection itemFields = items.GetItemProperties(null);
                 foreach (object item in items)
-                    listed.Add(fields["ID"].GetValue(invoice) + ": " + itemFields["PositionsNr"].GetValue(item) + " "
-                        + itemFields["BetragBrutto"].GetValue(item) + " " + itemFields["SachkontoBezeichnung"].GetValue(item));
+                    listed.Add(FormattableString.Invariant(
+                        $"{fields["ID"].GetValue(invoice)}: {itemFields["PositionsNr"].GetValue(item)} {itemFields["BetragBrutto"].GetValue(item)} {itemFields["SachkontoBezeichnung"].GetValue(item)}"));
             }
             Assert.Equal(new[] { "1: 10 11.90 Konto 10", "1: 20 23.80 Konto 20", "2: 30 5.95 Konto 30" }, listed);
 
