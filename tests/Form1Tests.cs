@@ -4,6 +4,9 @@ using ElnoNex;
 using PerpetuumSoft.Reporting.Components;
 using Xunit;
 
+// Mono's Windows Forms is not safe for forms created on two threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class Form1Tests
 {
     internal static ReportManager ReportManagerOf(Form1 form)
