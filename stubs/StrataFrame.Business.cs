@@ -129,10 +129,15 @@ namespace MicroFour.StrataFrame.Business
             }
         }
 
+        private DataRow[] FilteredRows()
+        {
+            return Table.Select(_filter);
+        }
+
         /// <summary>The row at the current position among the rows that Filter lets through.</summary>
         public DataRow CurrentRow { get { return _currentRow; } }
 
-        public int Count { get { return Table.Select(_filter).Length; } }
+        public int Count { get { return FilteredRows().Length; } }
 
         /// <summary>Setting it re-filters the rows and goes to the first.</summary>
         public string Filter
@@ -141,7 +146,7 @@ namespace MicroFour.StrataFrame.Business
             set
             {
                 _filter = value;
-                DataRow[] rows = Table.Select(value);
+                DataRow[] rows = FilteredRows();
                 _currentRow = rows.Length > 0 ? rows[0] : null;
             }
         }
@@ -161,7 +166,7 @@ namespace MicroFour.StrataFrame.Business
         /// <summary>Moves to each row that Filter lets through in turn.</summary>
         internal IEnumerable EachRow()
         {
-            foreach (DataRow row in Table.Select(_filter))
+            foreach (DataRow row in FilteredRows())
             {
                 _currentRow = row;
                 yield return this;
