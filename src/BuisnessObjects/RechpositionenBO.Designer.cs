@@ -20,6 +20,7 @@ namespace ElnoNex.BuisnessObjects
     private static string[]
       _PrimaryKeyFields = new string[]
       {
+        "ID"
       };
     #region  CheckFieldSecurity Event
 
