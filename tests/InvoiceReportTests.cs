@@ -34,12 +34,12 @@ public class InvoiceReportTests
             invoices.SourceBO.NewRow();
             invoices.SourceBO.ID = 2;
 
-            // Job 2: the invoice fields plus the custom field, each once, however often they are asked for.
+            // The invoice fields plus the custom field, each once, however often they are asked for.
             invoices.GetItemProperties(null);
             PropertyDescriptorCollection fields = invoices.GetItemProperties(null);
             Assert.Equal(new[] { "ID", "Rechpositionen" }, fields.Cast<PropertyDescriptor>().Select(f => f.Name));
 
-            // Jobs 3 and 4: at each invoice, Rechpositionen lists that invoice's line items, whose
+            // At each invoice, Rechpositionen lists that invoice's line items, whose
             // typed fields read back through the descriptors of RechpositionenBBS.
             var listed = new List<string>();
             foreach (object invoice in invoices)
